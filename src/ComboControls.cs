@@ -1,0 +1,3 @@
+// Namespace that App.xaml.cs imports; it holds no types yet
+namespace ComboControls {
+}

@@ -19,8 +19,9 @@ namespace DVDRipperProject {
       // Catch any error and display it 
       catch (Exception ex) {
         // Only the message text is shown; the stack trace and inner exceptions are dropped, and
-        // startup continues with no main window open.
+        // the application ends once the message is closed.
         MessageBox.Show(ex.Message);
+        Shutdown();
       }
     }
 
